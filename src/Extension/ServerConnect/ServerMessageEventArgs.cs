@@ -1,0 +1,11 @@
+using System;
+
+namespace TOBA.Extension.ServerConnect
+{
+    /// <summary>
+    /// A message received from the server.
+    /// </summary>
+    public class ServerMessageEventArgs : EventArgs
+    {
+    }
+}
